@@ -288,6 +288,7 @@ namespace teste_dde
 					Tanque.Image = teste_dde.Properties.Resources.tanque_n3_130x210;
 					alarme.Text = "ERRO - Transbordou tudo"; 
 					alarme.Visible = true;
+					timer2.Enabled = true;
 				}
 			}
 		}

@@ -4,10 +4,10 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
-using Timer = System.Windows.Forms.Timer;
 using System.Windows.Forms;
 using SCPws1;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 

@@ -18,7 +18,6 @@ namespace NDde.Client
 		private readonly string service;
 		private readonly string topic;
 		private readonly ISynchronizeInvoke synchronizingObject;
-		private TcpClient tcp;
 		private StreamWriter writer;
 		private BlockingCollection<string> replies;
 		private int lastCall;
@@ -39,7 +38,7 @@ namespace NDde.Client
 		public void Connect()
 		{
 			string port = Environment.GetEnvironmentVariable("DDE_PORT");
-			tcp = new TcpClient();
+			TcpClient tcp = new TcpClient();
 			tcp.Connect(IPAddress.Loopback, port == null ? 7001 : int.Parse(port));
 			writer = new StreamWriter(tcp.GetStream(), new UTF8Encoding(false)) { AutoFlush = true, NewLine = "\n" };
 			replies = new BlockingCollection<string>();

@@ -159,13 +159,12 @@ namespace teste_dde
 
 		private void dde_resposta_TextChanged(object sender, System.EventArgs e)
 		{
-		int i;
 			// Replies of 30 characters or fewer leave Q unchanged from the last good reply.
 			if(dde_resposta.Text.Length>30)
 			{
 				// Output i is read from character 2i - 1, so Q1 comes from index 1 and Q9 from
 				// index 17. Q[0] is never set.
-				for (i=1; i<10; i++)
+				for (int i=1; i<10; i++)
 				{
 					if (dde_resposta.Text.Substring((i*2)-1, 1).Equals("1"))
 						Q[i] = 1;
